@@ -1,0 +1,51 @@
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Scenes as the player builds them: open one at a level, run frames, tap, read.</summary>
+public abstract class SceneTest
+{
+	static SceneTest()
+	{
+		Scenes.Register();
+		Application.persistentDataPath = Directory.CreateTempSubdirectory().FullName;
+		// No test reaches outside this machine: the connection check's request goes to a closed local port.
+		HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9", true);
+	}
+
+	protected SceneTest()
+	{
+		GameState.Instance.Language = Utils.kIdiomaCastellano;
+		foreach (var file in Directory.GetFiles(Application.persistentDataPath)) File.Delete(file);
+	}
+
+	protected static void Open(string scene, int level = 1)
+	{
+		GameState.Instance.CurrentLevelSelected = level;
+		Engine.Open(scene);
+		Host.Run(2);
+	}
+
+	/// <summary>Taps and lets a second pass, past the handlers' waits.</summary>
+	protected static void Tap(string text, int n = 1)
+	{
+		Assert.True(Host.Tap(text, n), "nothing to tap: " + text);
+		Host.Run(1);
+	}
+
+	protected static T Get<T>(string name, int n = 1)
+	{
+		var component = Host.Find<T>(name, n);
+		Assert.NotNull(component);
+		return component;
+	}
+
+	protected static string Text(string name, int n = 1) { return Get<tk2dTextMesh>(name, n).text; }
+
+	protected static int Count(string name) { return Host.ActiveObjects().Count(o => o.name == name); }
+
+	protected static bool Shown(string name) { return Count(name) > 0; }
+}
