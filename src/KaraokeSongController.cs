@@ -149,6 +149,7 @@ public class KaraokeSongController : MonoBehaviour
 	{
 		Debug.Log("Stop en el player...");
 		timePlaying = 0;
+		currentKey = lastKey = 0;
 		playing = false;
 		if(onLyricUpdated != null)
 			onLyricUpdated(new List<string>{string.Empty,string.Empty,string.Empty});
