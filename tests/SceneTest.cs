@@ -1,7 +1,9 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -33,6 +35,22 @@ public abstract class SceneTest
 	protected static void Tap(string text, int n = 1)
 	{
 		Assert.True(Host.Tap(text, n), "nothing to tap: " + text);
+		Host.Run(1);
+	}
+
+	/// <summary>Runs frames, giving background reads real time, until the condition holds (5 s at most).</summary>
+	protected static void RunUntil(Func<bool> condition)
+	{
+		for (int frame = 0; frame < 500 && !condition(); frame++) {
+			Engine.Step(Host.FrameStep);
+			Thread.Sleep(10);
+		}
+	}
+
+	/// <summary>Presses a button that the player holds, and lets a second pass.</summary>
+	protected static void Press(GameObject button)
+	{
+		button.GetComponent<tk2dUIItem>().Press();
 		Host.Run(1);
 	}
 
