@@ -339,11 +339,10 @@ namespace UnityEngine
 	public class Sprite : Object
 	{
 		public Texture2D texture;
-		public Rect rect;
 
 		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
 		{
-			return new Sprite { texture = texture, rect = rect, name = texture.name };
+			return new Sprite { texture = texture, name = texture.name };
 		}
 
 		internal static Texture2D ReadPng(byte[] bytes, string name)

@@ -1,3 +1,4 @@
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -43,5 +44,11 @@ public class RulesTests
 
 		Assert.Equal("Tu Palabra me da vida", firstLines[0]);
 		Assert.Equal(new[] { string.Empty, string.Empty }, firstLines[lines..]);
+	}
+
+	[Fact]
+	public void DeletingAMissingVideoFileFails()
+	{
+		Assert.False(Downloader.deleteFile("video1_1.ogv", Directory.CreateTempSubdirectory().FullName));
 	}
 }
