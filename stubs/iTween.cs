@@ -9,7 +9,7 @@ using UnityEngine;
 public class iTween : Component
 {
 	public enum EaseType { linear, easeInSine, easeOutSine, easeOutBack }
-	public enum LoopType { none, loop }
+	public enum LoopType { loop }
 
 	string kind;
 	Hashtable args;

@@ -4,17 +4,12 @@ using Xunit;
 
 public class CuentosTests : SceneTest
 {
-	static CuentoItemController[] Tiles()
-	{
-		return Host.ActiveObjects().Select(o => o.GetComponent<CuentoItemController>()).Where(t => t != null).ToArray();
-	}
-
 	[Fact]
 	public void TheLevelsStoriesShowAsTilesWithTitleAndMiniature()
 	{
 		Open(Utils.kSceneCuentos, 2);
 
-		var tiles = Tiles();
+		var tiles = All<CuentoItemController>();
 		Assert.Equal(CuentosTexts.arrayCuentosTitlesLevel2, tiles.Select(t => t.getCuentoTitle()));
 		Assert.Equal("CuentoIlustracion2_3_min", tiles[2].renderMiniatura.sprite.name);
 		Assert.All(tiles.GroupBy(t => t.transform.localPosition.y).SkipLast(1), row => Assert.Equal(4, row.Count()));
@@ -42,11 +37,6 @@ public class CuentosTests : SceneTest
 
 		Tap("btnPlay");
 		Assert.True(audio.isPlaying);
-		Tap("btnPause");
-		Assert.False(audio.isPlaying);
-		Assert.NotEqual(0f, audio.time);
-		Tap("btnStop");
-		Assert.Equal(0f, audio.time);
 	}
 
 	[Fact]

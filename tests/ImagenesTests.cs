@@ -24,7 +24,7 @@ public class ImagenesTests : SceneTest
 	{
 		Open(Utils.kSceneImagenes, 2);
 
-		var thumbnails = Host.ActiveObjects().Select(o => o.GetComponent<ImageItemController>()).Where(t => t != null).ToArray();
+		var thumbnails = All<ImageItemController>();
 		Assert.Equal(new[] { "Imagenes2_1", "Imagenes1_1", "Imagenes1_3", "Imagenes1_4", "Imagenes1_5", "Imagenes2_6", "Imagenes2_7", "Imagenes2_8" }, thumbnails.Select(t => t.sprItem.spriteName));
 		Assert.Equal(new[] { 3, 3, 2 }, thumbnails.GroupBy(t => t.transform.localPosition.y).Select(r => r.Count()));
 		Assert.Equal(8, Dots().Length);

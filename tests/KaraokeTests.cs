@@ -8,18 +8,13 @@ public class KaraokeTests : SceneTest
 
 	static AudioSource Audio() { return Get<AudioSource>("audioPlayer"); }
 
-	static SongItemController[] Songs()
-	{
-		return Host.ActiveObjects().Select(o => o.GetComponent<SongItemController>()).Where(s => s != null).ToArray();
-	}
-
 	[Fact]
 	public void TheLevelsSongsAreListedAndTheFirstIsLoaded()
 	{
 		Open(Utils.kSceneKaraoke, 3);
 
 		var level3 = Utils.getColorSchemeForKey(Utils.kTagLevel3);
-		var songs = Songs();
+		var songs = All<SongItemController>();
 		Assert.Equal(KaraokeLyrics.arraySongTitlesLevel3.Take(18), songs.Select(s => s.getSongTitle()));
 		Assert.All(songs.GroupBy(s => s.transform.localPosition.x), column => Assert.Equal(6, column.Count()));
 		Assert.Equal(level3.colorFont, songs[0].sprBackground.color);
@@ -37,7 +32,7 @@ public class KaraokeTests : SceneTest
 
 		Tap("Bendecid al Señor");
 
-		var songs = Songs();
+		var songs = All<SongItemController>();
 		Assert.False(songs[0].isSelected());
 		Assert.True(songs[1].isSelected());
 		Assert.False(Audio().isPlaying);

@@ -85,7 +85,7 @@ public class MainMenuTests : SceneTest
 		Assert.Equal("NIVEL 2", Text("lblLevel"));
 		Assert.Equal("nivel_2", Get<tk2dSprite>("sprLevelSelected").spriteName);
 		Assert.Equal(level2.colorTopBar, Get<tk2dSlicedSprite>("sprTopBar").color);
-		var items = Host.ActiveObjects().Where(o => o.name == "menuItemToInstantiate(Clone)").Select(o => o.GetComponent<MenuItemController>()).ToList();
+		var items = All<MenuItemController>();
 		Assert.Equal(new[] { "KARAOKE", "VÍDEOS", "CUENTOS", "ORACIONES", "IMÁGENES" }, items.Select(i => i.lblTitle.text));
 		Assert.Equal(new[] { "karaoke_2", "videos_2", "cuentos_2", "oraciones_2", "imagenes_2" }, items.Select(i => i.sprItem.spriteName));
 		Assert.All(items, i => Assert.Equal(level2.colorBottomBar, i.sprBackground.color));

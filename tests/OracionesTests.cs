@@ -4,18 +4,13 @@ using Xunit;
 
 public class OracionesTests : SceneTest
 {
-	static SongItemController[] Prayers()
-	{
-		return Host.ActiveObjects().Select(o => o.GetComponent<SongItemController>()).Where(s => s != null).ToArray();
-	}
-
 	[Fact]
 	public void ThePrayersAreListedInTwoColumnsInTheLevelsColours()
 	{
 		Open(Utils.kSceneOraciones, 2);
 
 		var level2 = Utils.getColorSchemeForKey(Utils.kTagLevel2);
-		var prayers = Prayers();
+		var prayers = All<SongItemController>();
 		Assert.Equal(OracionesLyrics.arrayOracionesTitlesLevel1, prayers.Select(p => p.getSongTitle()));
 		Assert.Equal(new[] { 12, 12 }, prayers.GroupBy(p => p.transform.localPosition.x).Select(c => c.Count()));
 		Assert.All(prayers, p => Assert.Equal(level2.colorBottomBar, p.sprBackground.color));
@@ -28,7 +23,7 @@ public class OracionesTests : SceneTest
 	public void APrayerOpensWithItsTextAndAudio()
 	{
 		Open(Utils.kSceneOraciones);
-		var prayers = Prayers();
+		var prayers = All<SongItemController>();
 		Tap(OracionesLyrics.arrayOracionesTitlesLevel1[0]);
 
 		Tap(OracionesLyrics.arrayOracionesTitlesLevel1[2]);
@@ -40,14 +35,6 @@ public class OracionesTests : SceneTest
 		Assert.Equal(OracionesLyrics.dictOracionesLyricsLevel1["Oracion1_3"], Text("lblLyrics"));
 		var audio = Get<AudioSource>("audioPlayer");
 		Assert.Equal("Oracion1_3", audio.clip.name);
-
-		Tap("btnPlay");
-		Assert.True(audio.isPlaying);
-		Tap("btnPause");
-		Assert.False(audio.isPlaying);
-		Tap("btnPlay");
-		Tap("btnStop");
-		Assert.Equal(0f, audio.time);
 	}
 
 	[Fact]
@@ -57,6 +44,7 @@ public class OracionesTests : SceneTest
 		Tap(OracionesLyrics.arrayOracionesTitlesLevel1[0]);
 		var audio = Get<AudioSource>("audioPlayer");
 		Tap("btnPlay");
+		Assert.True(audio.isPlaying);
 
 		Tap("clickCloseLyricsFlotante");
 

@@ -63,6 +63,9 @@ public abstract class SceneTest
 
 	protected static string Text(string name, int n = 1) { return Get<tk2dTextMesh>(name, n).text; }
 
+	/// <summary>The T of each active object, in the screen's order.</summary>
+	protected static T[] All<T>() { return Host.ActiveObjects().Select(o => o.GetComponent<T>()).Where(c => c != null).ToArray(); }
+
 	protected static int Count(string name) { return Host.ActiveObjects().Count(o => o.name == name); }
 
 	protected static bool Shown(string name) { return Count(name) > 0; }

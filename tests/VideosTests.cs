@@ -8,11 +8,6 @@ using Xunit;
 
 public class VideosTests : SceneTest
 {
-	static VideoItemController[] Rows()
-	{
-		return Host.ActiveObjects().Select(o => o.GetComponent<VideoItemController>()).Where(r => r != null).ToArray();
-	}
-
 	static void Downloaded(string videoFileName)
 	{
 		File.WriteAllBytes(Path.Combine(Application.persistentDataPath, videoFileName + ".ogv"), new byte[] { 1, 2, 3 });
@@ -24,7 +19,7 @@ public class VideosTests : SceneTest
 		Downloaded("video2_1");
 		Open(Utils.kSceneVideos, 2);
 
-		var rows = Rows();
+		var rows = All<VideoItemController>();
 		Assert.Equal(14, rows.Length);
 		Assert.Equal(LocalizedMessages.getLocalizedMessageForKey(LocalizedMessages.kVideoTitle2_1), rows[0].lblTitle.text);
 		Assert.Equal("2_1", rows[0].sprBackground.spriteName);
@@ -115,7 +110,7 @@ public class VideosTests : SceneTest
 	{
 		Downloaded("video1_2");
 		Open(Utils.kSceneVideos);
-		var rows = Rows();
+		var rows = All<VideoItemController>();
 
 		Tap("clickBorrar");
 		Assert.Equal("borrar_activo", Get<tk2dSprite>("clickBorrar").spriteName);
