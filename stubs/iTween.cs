@@ -64,8 +64,7 @@ public class iTween : Component
 			gameObject.components.Remove(other);
 		running = true;
 		from = Value;
-		var current = Value;
-		to = new Vector3(Axis("x", current.x), Axis("y", current.y), Axis("z", current.z));
+		to = new Vector3(Axis("x", from.x), Axis("y", from.y), Axis("z", from.z));
 	}
 
 	internal void Tick(float deltaTime)
