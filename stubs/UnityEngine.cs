@@ -40,16 +40,16 @@ namespace UnityEngine
 		public override string ToString() { return string.Format(System.Globalization.CultureInfo.InvariantCulture, "RGBA({0:0.000}, {1:0.000}, {2:0.000}, {3:0.000})", r, g, b, a); }
 	}
 
+	/// <summary>Only passed to Sprite.Create, which takes the texture's whole size.</summary>
 	public struct Rect
 	{
-		public float x, y, width, height;
-		public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
+		public Rect(float x, float y, float width, float height) { }
 	}
 
 	public struct Bounds
 	{
-		public Vector3 center, size;
-		public Bounds(Vector3 center, Vector3 size) { this.center = center; this.size = size; }
+		public Vector3 size;
+		public Bounds(Vector3 center, Vector3 size) { this.size = size; }
 	}
 
 	public static class Mathf
