@@ -40,8 +40,8 @@ public class MenuSceneController : SceneController {
 	}
 
 	/// <summary>
-	/// Lays items in rows of three, 309 apart horizontally and 310 vertically, starting at x 0
-	/// after the first step.
+	/// Lays items in rows of three, 309 apart horizontally and 310 vertically, starting at
+	/// (-309, 120).
 	/// </summary>
 	private IEnumerator setMenuItems() {
 		float posX = -309;
@@ -74,6 +74,7 @@ public class MenuSceneController : SceneController {
 
 			menuItem.SetActive(true);
 
+			menuItem.transform.localPosition = new Vector3(posX, posY, 0);
 			// After item 3 the next item wraps: posX becomes -309 and the row moves down 310, so
 			// with five items item 4 sits at (-309, -190) and item 5 at (0, -190).
 			if (i % 3 == 0) {
@@ -83,7 +84,6 @@ public class MenuSceneController : SceneController {
 				posX = posX + offsetX;
 			}
 
-			menuItem.transform.localPosition = new Vector3(posX, posY, 0);
 			// Staggers the pop-in by 0.1 seconds per item.
 			yield return new WaitForSeconds(.1f);
 		}		

@@ -91,6 +91,8 @@ public class MainMenuTests : SceneTest
 		Assert.All(items, i => Assert.Equal(level2.colorBottomBar, i.sprBackground.color));
 		Assert.All(items, i => Assert.Equal(level2.colorTopBar, i.sprBottomBar.color));
 		Assert.All(items, i => Assert.Equal(new Vector3(1, 1, 1), i.transform.localScale));
+		Assert.Equal(new[] { new Vector3(-309, 120, 0), new Vector3(0, 120, 0), new Vector3(309, 120, 0), new Vector3(-309, -190, 0), new Vector3(0, -190, 0) },
+			items.Select(i => i.transform.localPosition));
 	}
 
 	[Theory]
