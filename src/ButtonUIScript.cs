@@ -122,6 +122,7 @@ public class ButtonUIScript : MonoBehaviour {
 	/// false.
 	/// </summary>
 	public void setBlocked(bool value) {
+		StopAllCoroutines();
 		this.blocked = value;
 	}
 

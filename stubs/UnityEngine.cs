@@ -237,6 +237,11 @@ namespace UnityEngine
 			var coroutine = new Coroutine(this, routine);
 			if (coroutine.Advance()) Engine.coroutines.Add(coroutine);
 		}
+
+		public void StopAllCoroutines()
+		{
+			foreach (var coroutine in Engine.coroutines.Where(c => c.owner == this)) coroutine.stopped = true;
+		}
 	}
 
 	public class Camera : Component { }

@@ -127,4 +127,18 @@ public class MainMenuTests : SceneTest
 
 		Assert.Equal(back, Engine.SceneName);
 	}
+
+	[Fact]
+	public void ASecondBackTapWhileLeavingStartsNoSecondFade()
+	{
+		Open(Utils.kSceneMenu);
+
+		Assert.True(Host.Tap("clickBtnAtras"));
+		Host.Run(0.2f);
+		Assert.True(Host.Tap("clickBtnAtras"));
+		Host.Run(0.4f);
+
+		// The one fade began 0.3 s after the first tap and has run 0.3 s of its 0.5 s.
+		Assert.InRange(Get<tk2dTiledSprite>("FadeScene").color.a, 0.5f, 0.7f);
+	}
 }
