@@ -296,7 +296,7 @@ public class VideoItemController : MonoBehaviour {
 
 		if (isDownloaded == true) {
 			string pathToVideo = "file://" + Path.Combine (Application.persistentDataPath, videoFileName);
-			pathToVideo.Replace (" ", "%20");
+			pathToVideo = pathToVideo.Replace (" ", "%20");
 			videoPlayer.SetActive (true);
 			StartCoroutine (videoPlayer.GetComponent<VideoPlayer> ().loadVideo (pathToVideo));
 			Debug.Log ("Reproduce video en local: " + pathToVideo);
@@ -304,7 +304,7 @@ public class VideoItemController : MonoBehaviour {
 			StartCoroutine (Downloader.checkInternetConnection ((bool action) => {
 				if (action == true) {
 					string aux = videoURLForDownload;
-					aux.Replace(" ", "%20");
+					aux = aux.Replace(" ", "%20");
 					videoPlayer.SetActive (true);
 					StartCoroutine(videoPlayer.GetComponent<VideoPlayer> ().loadVideo(aux));
 					Debug.Log ("Reproduce video desde URL: " + videoURLForDownload);

@@ -59,7 +59,7 @@ public class VideoPlayer : MonoBehaviour {
 
 	/// <summary>
 	/// Stops any previous movie first, then waits for the download and for the movie to be ready.
-	/// Playback starts by itself.
+	/// Playback starts by itself; a failed read only hides the spinner.
 	/// </summary>
 	public IEnumerator loadVideo(string pathToVideo){
 
@@ -82,6 +82,10 @@ public class VideoPlayer : MonoBehaviour {
 
 		while (!www.isDone) {
 			yield return 0;
+		}
+		if (www.error != null) {
+			spinner.SetActive (false);
+			yield break;
 		}
 
 		movie = www.movie;
@@ -195,7 +199,9 @@ public class VideoPlayer : MonoBehaviour {
 		yield return new WaitForSeconds (0.3f);
 		item.GetComponent <ButtonUIScript> ().setBlocked (false);
 		spinner.SetActive (false);
-		movie.Stop();
+		if (movie != null) {
+			movie.Stop();
+		}
 		movie = null;
 		btnClose.SetActive (false);
 		gameObject.SetActive(false);

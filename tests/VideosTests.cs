@@ -160,4 +160,22 @@ public class VideosTests : SceneTest
 		Press(player.btnClose);
 		Assert.False(Shown("videoPlayer"));
 	}
+
+	[Fact]
+	public void AVideoThatCannotBeReadStopsLoadingAndCloses()
+	{
+		Downloaded("video1_2");
+		Open(Utils.kSceneVideos);
+		File.Delete(Path.Combine(Application.persistentDataPath, "video1_2.ogv"));
+		Tap("btnPlay", 2);
+		var player = Get<VideoPlayer>("videoPlayer");
+		RunUntil(() => !player.spinner.activeInHierarchy);
+
+		Assert.False(player.spinner.activeInHierarchy);
+		Assert.False(Shown("btnPause"));
+		Assert.Null(player.screenVideo.GetComponent<Renderer>().material.mainTexture);
+
+		Press(player.btnClose);
+		Assert.False(Shown("videoPlayer"));
+	}
 }
