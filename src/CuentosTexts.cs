@@ -1510,9 +1510,7 @@ Cuca siguió leyendo:
    —«Pero la niña no murió inmediatamente, sino que la trasladaron a un hospital, donde la operaron sin anestesia, puesto que no había. María soportó todos los dolores ofreciéndolos a Dios. De todos modos, no lograron salvarle la vida y un día antes de morir recibió la comunión, el sacramento de la Unción de los enfermos y dijo bien claro que había perdonado a su agresor.» 
 
    Los mellizos se miraron en silencio. Según su propósito, María murió por no ofender a Dios. ¡Tremendo! Pero más fuerte aún les pareció que, como hiciera el mismo Jesús, ella hubiera perdonado a su asesino."},
-            {"Cuento3_8", @"Servir y amar (San Martín de Porres)
-
-   Kico y Cuca tenían la gripe, así que el abuelo se acercó a su casa para pasar la tarde con ellos.
+            {"Cuento3_8", @"   Kico y Cuca tenían la gripe, así que el abuelo se acercó a su casa para pasar la tarde con ellos.
 
    —¡Menos mal que has venido! —se quejó la madre de los niños al verlo entrar—. ¡Estoy que no puedo más! ¡No doy abasto! Mi marido está fuera, Carmen y Javi están en el instituto, y yo he tenido que pedir permiso en la oficina para cuidar a los chicos. La casa está por barrer y estos dos no paran de necesitar atenciones. ¡Y para colmo debería sacar a pasear al perro!
 

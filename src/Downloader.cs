@@ -88,6 +88,7 @@ public class Downloader : MonoBehaviour
 			error = true;
 			errorInfo = www.error;
 		}
+		www.Dispose ();
 
 		// errorInfo is not passed here, so the user-facing text is always "Descarga fallida".
 		// Listeners decide failure from the error flag.
@@ -132,6 +133,7 @@ public class Downloader : MonoBehaviour
 		} else {
 			action (true);
 		}
+		www.Dispose ();
 	}
 
 }

@@ -24,6 +24,7 @@ public class ImageBrowserController : MonoBehaviour {
 	private tk2dSpriteCollectionData spriteData;
 	private tk2dSpriteCollectionSize sz2;
 	private bool canFade;
+	private Sprite spriteFromPath;
 	
 	void Start (){
 
@@ -41,9 +42,9 @@ public class ImageBrowserController : MonoBehaviour {
 
 	private void setIndicators(){
 		float xOffset = 30f;
-		// Centres the row of dots: with 4 images and 30 spacing the dots sit at -60, -30, 0 and
-		// 30.
-		float startPosition = - listImageNames.Count * 0.5f * xOffset;
+		// Centres the row of dots: with 4 images and 30 spacing the dots sit at -45, -15, 15 and
+		// 45.
+		float startPosition = - (listImageNames.Count - 1) * 0.5f * xOffset;
 		for (int i = 0; i < listImageNames.Count; i++) {
 			GameObject indicator = (GameObject)Instantiate (indicatorToInstantiate);
 			indicator.transform.SetParent (containerIndicators);
@@ -142,10 +143,18 @@ public class ImageBrowserController : MonoBehaviour {
 		Debug.Log ("Cargando imagen: " + path);
 		WWW www = new WWW (path);
 		yield return www;
+		Texture2D texture = www.texture;
+		www.Dispose ();
 		Sprite mysprite = new Sprite ();
 		// Pivot at the centre and 1 pixel per unit, so the sprite's world size equals the
 		// texture's pixel size.
-		mysprite = Sprite.Create (www.texture, new Rect (0, 0, (float)www.texture.width, (float)www.texture.height), new Vector2 (.5f, .5f), 1f);
+		mysprite = Sprite.Create (texture, new Rect (0, 0, (float)texture.width, (float)texture.height), new Vector2 (.5f, .5f), 1f);
+		// The previous image read from a path is released, so only the one shown is kept.
+		if (spriteFromPath != null) {
+			Destroy (spriteFromPath.texture);
+			Destroy (spriteFromPath);
+		}
+		spriteFromPath = mysprite;
 		sprRenderer.sprite = mysprite;
 		finished (true);
 	}

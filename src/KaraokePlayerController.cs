@@ -276,6 +276,10 @@ public class KaraokePlayerController : MonoBehaviour {
 	private void upSongProgressBar()
 	{
 		Debug.Log ("Value: "+songProgressBar.Value.ToString ());
+		if (audioSource.clip == null) {
+			sliding = false;
+			return;
+		}
 		// The bar value is a 0 to 1 fraction, e.g. 0.5 of a 120 second clip seeks to 60 seconds.
 		audioSource.time = (float)songProgressBar.Value * audioSource.clip.length;
 		timeSongElapsed = audioSource.time;

@@ -161,6 +161,7 @@ public class OracionesSceneController : SceneController {
     	if (this.songItemCurrentlySelected != null) this.songItemCurrentlySelected.GetComponent<SongItemController>().unSelectItem();
 
 		songItemSelected.GetComponent<SongItemController>().selectItem();
+		this.songItemCurrentlySelected = songItemSelected;
 
 		StartCoroutine(this.showContainerFlotanteWithSong(songItemSelected.GetComponent<SongItemController>()));
     }

@@ -102,6 +102,10 @@ namespace UnityEngine
 			return (T)(Object)copy;
 		}
 
+		/// <summary>Only textures and sprites are destroyed, and they hold nothing here beyond the
+		/// managed object: there is nothing to release.</summary>
+		public static void Destroy(Object obj) { }
+
 		static GameObject CloneTree(GameObject original, Dictionary<Object, Object> map)
 		{
 			var copy = new GameObject(original.name) { tag = original.tag };
