@@ -19,7 +19,7 @@ public struct KaraokeLyrics
     static KaraokeLyrics()
     {       
         // "key" of dictionary for each item of this dictionary, is the file name of each song, in order to associate a song with its lyrics       
-        Dictionary<string, Dictionary<float, string>> dictKaraokeLyrics_Nivel1 = new Dictionary<string, Dictionary<float, string>>()
+        dictKaraokeLyricsForLevel1 = new Dictionary<string, Dictionary<float, string>>()
         {
             { "Karaoke1_1", new Dictionary<float, string>() { { 1f, "Tu Palabra me da vida" }, { 22f, "confío en ti Señor" }, { 26f, "tu palabra es eterna" }, { 31f, "en ella esperaré." }, {35f, "Dichoso el que, con vida intachable," }, { 39f, "camina en la ley del Señor;" }, { 43f, "dichoso el que, guardando sus preceptos,"}, { 46f, "lo busca de todo corazón." }, { 51f, "Tu Palabra me da vida" }, { 55f, "confío en ti Señor" }, { 59f, "tu palabra es eterna" }, { 64f, "en ella esperaré." } }
             },
@@ -60,7 +60,7 @@ public struct KaraokeLyrics
         // Nivel 2
         ///////////////////////////////////////////////////////////////////////////////////////////////////////////////////////////
 
-        Dictionary<string, Dictionary<float, string>> dictKaraokeLyrics_Nivel2 = new Dictionary<string, Dictionary<float, string>>()
+        dictKaraokeLyricsForLevel2 = new Dictionary<string, Dictionary<float, string>>()
         {
             { "Karaoke1_3", new Dictionary<float, string>() { { 6f, "Por nuestro santo Bautismo" }, { 11f, "nacimos a la vida de la gracia." }, { 15f, "Por nuestro santo Bautismo" }, { 19f, "volvimos a la amistad con Dios." }, { 23f, "Por nuestro santo Bautismo" }, { 27f, "fuimos liberados del pecado." }, { 31f, "Por nuestro santo Bautismo" }, { 35f, "estamos llamados a ser santos." }, { 43f, "Por nuestro santo Bautismo" }, { 46f, "nos incorporamos a la Iglesia." }, { 50f, "Por nuestro santo Bautismo" }, { 53f, "somos hijos de nuestro Padre Dios." }}
             },
@@ -101,7 +101,7 @@ public struct KaraokeLyrics
         // Nivel 3
         ///////////////////////////////////////////////////////////////////////////////////////////////////////////////////////////
 
-        Dictionary<string, Dictionary<float, string>> dictKaraokeLyrics_Nivel3 = new Dictionary<string, Dictionary<float, string>>()
+        dictKaraokeLyricsForLevel3 = new Dictionary<string, Dictionary<float, string>>()
         {
             { "Karaoke3_1", new Dictionary<float, string>() { { 1f, "Cristo está llamando " }, { 12.6f, "a niños de valor," }, { 15.2f, "niños que no teman" }, { 17.5f, "vivir para el Señor." }, { 20.1f, "Niños que sin miedo," }, { 22.5f, "puedan enfrentar" }, { 24.7f, "los gigantes de esta vida" }, { 27.5f, "como David." }, { 30.2f, "Niños de fe Cristo está llamando." }, { 35.1f, "Niños de paz que vivan para Dios." }, { 40f, "Niños que puedan con nosotros " }, { 43.3f, "al mundo iluminar" }, { 45.4f, "con la gracia y la ternura de Jesús." }, { 53f, "Cristo está llamando " }, { 55f, "a niños de oración," }, { 58f, "niños que dependan" }, { 60f, "cada día del Señor." }, { 62.8f, "Niños que aprendan," }, { 65.3f, "a confiar en Dios" }, { 67.6f, "y que oren cada día" }, { 70f, "como Daniel." }, { 73f, "Niños de fe Cristo está llamando." }, { 78f, "Niños de paz que vivan para Dios." }, { 82.9f, "Niños que puedan con nosotros " }, { 86f, "al mundo iluminar" }, { 88f, "con la gracia y la ternura de Jesús." }, { 92.8f, "Niños de fe Cristo está llamando." }, { 97.6f, "Niños de paz que vivan para Dios." }, { 102.4f, "Niños que puedan con nosotros " }, { 105.6f, "al mundo iluminar" }, { 107.7f, "con la gracia y la ternura de Jesús." }, { 113f, "con la gracia y la ternura de Jesús." } }
             },
@@ -143,15 +143,8 @@ public struct KaraokeLyrics
         };
 
 
-        // Publishing the locals to the static fields happens after every initializer has finished,
-        // so the fields are never seen half filled. If an initializer throws, this line and the
-        // ones after it are never reached.
-        dictKaraokeLyricsForLevel1 = dictKaraokeLyrics_Nivel1;
-        dictKaraokeLyricsForLevel2 = dictKaraokeLyrics_Nivel2;
-        dictKaraokeLyricsForLevel3 = dictKaraokeLyrics_Nivel3;
-
         // Level 1 titles, 16 entries, listed in the same order as the 16 song entries of
-        // dictKaraokeLyrics_Nivel1 ("Karaoke1_1" through "Karaoke1_16"). Adding, removing or
+        // dictKaraokeLyricsForLevel1 ("Karaoke1_1" through "Karaoke1_16"). Adding, removing or
         // reordering a song in one list without the other breaks that position-by-position
         // pairing.
         arraySongTitlesLevel1 = new string[]{
