@@ -82,10 +82,10 @@ public class CuentosSceneController : SceneController {
 
 		foreach(string key in this.dictCuentosTexts.Keys) {
 			
-			GameObject songItem = Instantiate<GameObject>(this.cuentoItemToInstantiate);
+			GameObject cuentoItem = Instantiate<GameObject>(this.cuentoItemToInstantiate);
 			
-			songItem.transform.SetParent(this.containerCuentoItems.transform);
-			songItem.transform.localPosition = new Vector3(posX, posY, 0f);
+			cuentoItem.transform.SetParent(this.containerCuentoItems.transform);
+			cuentoItem.transform.localPosition = new Vector3(posX, posY, 0f);
 
 			// Tiles are numbered from 1 in dictionary order, so picture names depend on key order;
 			// e.g. level 2, third tile gives CuentoIlustracion2_3.
@@ -94,12 +94,12 @@ public class CuentosSceneController : SceneController {
 
 			// Titles are matched to keys by position; a title array shorter than the dictionary
 			// throws here.
-			songItem.GetComponent<CuentoItemController>().setCuentoItem(arrayCuentoTitles[counter], key, this.dictCuentosTexts[key], cuentoSpriteName, cuentoSpriteMiniatura);
+			cuentoItem.GetComponent<CuentoItemController>().setCuentoItem(arrayCuentoTitles[counter], key, this.dictCuentosTexts[key], cuentoSpriteName, cuentoSpriteMiniatura);
 
 			// Starts invisible so showCuentoItemsWithEffect can scale it up to 1.
-			songItem.transform.localScale = Vector3.zero;
+			cuentoItem.transform.localScale = Vector3.zero;
 
-			this.listCuentoItems.Add(songItem);
+			this.listCuentoItems.Add(cuentoItem);
 
 			posX += offsetX;
 
