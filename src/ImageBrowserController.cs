@@ -22,7 +22,7 @@ public class ImageBrowserController : MonoBehaviour {
 	private List<tk2dSprite> listIndicators = new List<tk2dSprite>();
 	private int currentImageIndex;
 	private tk2dSpriteCollectionData spriteData;
-	private tk2dSpriteCollectionSize sz2;
+	private tk2dSpriteCollectionSize spriteCollectionSize;
 	private bool canFade;
 	private Sprite spriteFromPath;
 	
@@ -145,10 +145,9 @@ public class ImageBrowserController : MonoBehaviour {
 		yield return www;
 		Texture2D texture = www.texture;
 		www.Dispose ();
-		Sprite mysprite = new Sprite ();
 		// Pivot at the centre and 1 pixel per unit, so the sprite's world size equals the
 		// texture's pixel size.
-		mysprite = Sprite.Create (texture, new Rect (0, 0, (float)texture.width, (float)texture.height), new Vector2 (.5f, .5f), 1f);
+		Sprite mysprite = Sprite.Create (texture, new Rect (0, 0, texture.width, texture.height), new Vector2 (.5f, .5f), 1f);
 		// The previous image read from a path is released, so only the one shown is kept.
 		if (spriteFromPath != null) {
 			Destroy (spriteFromPath.texture);
