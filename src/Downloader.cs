@@ -55,14 +55,13 @@ public class Downloader : MonoBehaviour
 		float timeElapsed = 0.0f;
 		// The timer resets whenever progress grows. A download that keeps advancing never times
 		// out, however long it takes.
-		float kTimeOut = maxTimeDownlading;
 		string errorInfo = string.Empty;
 		float lastProgress = -1.0f;
 		while(!www.isDone)
 		{
 			timeElapsed += Time.deltaTime;
 
-			if (timeElapsed > kTimeOut) {
+			if (timeElapsed > maxTimeDownlading) {
 				// On timeout the message is Spanish text meant for the user, and nothing is
 				// written to disk.
 				Downloader.onTaskFinished (Downloader.DownloadedItemInfo.initWithInfo (true, "Se ha perdido la conexión", fileName));

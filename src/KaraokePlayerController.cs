@@ -281,7 +281,7 @@ public class KaraokePlayerController : MonoBehaviour {
 			return;
 		}
 		// The bar value is a 0 to 1 fraction, e.g. 0.5 of a 120 second clip seeks to 60 seconds.
-		audioSource.time = (float)songProgressBar.Value * audioSource.clip.length;
+		audioSource.time = songProgressBar.Value * audioSource.clip.length;
 		timeSongElapsed = audioSource.time;
 		// Lyrics are told the new time only while audio plays; when paused, the next Play sends
 		// it.

@@ -164,8 +164,7 @@ public class MainController : SceneController {
 		item.GetComponent<ButtonUIScript> ().effectScale (item.gameObject, true);
 		yield return new WaitForSeconds (0.2f);
 		blockedButtons = false;
-		string url = kPoliticaURL_ES;
-		openUrl (url);
+		openUrl (kPoliticaURL_ES);
 	}
 	#endregion
 }
